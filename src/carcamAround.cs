@@ -22,7 +22,7 @@ public class CarCamAround : MonoBehaviour {
 		rot = rot + Time.deltaTime;
 		// rot counts elapsed seconds, so the orbit turns 30 degrees per second starting from -45;
 		// after 3 s the angle is -135.
-		wantedRotationAngle =- 45 - (rot * 30);
+		wantedRotationAngle = -45 - (rot * 30);
 		float wantedHeight = 1.25F ;
 		
 		float currentRotationAngle = transform.eulerAngles.y;
